@@ -1,0 +1,7 @@
+namespace ObsaTo
+{
+    public partial class KhoiPhucMatKhau
+    {
+        protected global::ObsaTo.usercontrol.RecoveryPasssword RecoveryPassword;
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+namespace ObsaTo
+{
+    public partial class TV_CVNguoiTimViec_Buoc4 : ObsaTo.code.BasePage
+    {
+        /// <summary>
+        /// Desired-job step of the CV wizard; the form is UCViecLamMongMuon1.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObsaTo
+{
+    public partial class UserSignUpPage
+    {
+        protected global::ObsaTo.usercontrol.Path Path1;
+    }
+}

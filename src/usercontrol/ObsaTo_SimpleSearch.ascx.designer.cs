@@ -1,0 +1,7 @@
+namespace ObsaTo.usercontrol
+{
+    public partial class SimpleSearch
+    {
+        protected global::ObsaTo.usercontrol.Search Search1;
+    }
+}
