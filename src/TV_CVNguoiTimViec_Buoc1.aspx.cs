@@ -11,5 +11,10 @@ namespace ObsaTo
         {
 
         }
+
+        protected void btnContinue_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid) Response.Redirect("TV_CVNguoiTimViec_Buoc2.aspx");
+        }
     }
 }

@@ -16,5 +16,15 @@ namespace ObsaTo
         protected void Page_Load(object sender, EventArgs e)
         {
         }
+
+        protected void btnBack_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("TV_CVNguoiTimViec_Buoc2.aspx");
+        }
+
+        protected void btnContinue_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid) Response.Redirect("TV_CVNguoiTimViec_Buoc4.aspx");
+        }
     }
 }

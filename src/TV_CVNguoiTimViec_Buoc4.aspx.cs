@@ -17,5 +17,15 @@ namespace ObsaTo
         {
 
         }
+
+        protected void btnBack_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("TV_CVNguoiTimViec_Buoc3.aspx");
+        }
+
+        protected void btnContinue_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid) Response.Redirect("TV_CVNguoiTimViec_Buoc5.aspx");
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace ObsaTo
         protected void Page_Load(object sender, EventArgs e)
         {
         }
+
+        protected void btnBack_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("TV_CVNguoiTimViec_Buoc4.aspx");
+        }
     }
 }

@@ -13,5 +13,10 @@ namespace ObsaTo.usercontrol
         protected void Page_Load(object sender, EventArgs e)
         {
         }
+
+        protected void btnSearchBar_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("~/TV_KetQuaTimKiem.aspx?tukhoa=" + Server.UrlEncode(txtSearchBar.Text));
+        }
     }
 }

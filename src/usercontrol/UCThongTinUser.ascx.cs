@@ -20,6 +20,7 @@ namespace ObsaTo.usercontrol
         protected void lkbLogout_Click(object sender, EventArgs e)
         {
             Session.Remove("UserName");
+            lblWelcome.Text = "";
         }
     }
 }

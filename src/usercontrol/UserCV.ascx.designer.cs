@@ -1,0 +1,6 @@
+namespace ObsaTo.usercontrol
+{
+    public partial class UserCV
+    {
+    }
+}
