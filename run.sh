@@ -11,9 +11,8 @@ db=src/App_Data/ObsaTo.db
 [ -f "$db" ] || sqlite3 "$db" < src/App_Data/ObsaTo.sql
 run=/tmp/obsato
 mkdir -p $run
-pkill -f "fastcgi-mono-server4.exe" || true
-[ ! -f $run/nginx.pid ] || kill "$(cat $run/nginx.pid)" 2>/dev/null || true
-nohup fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 > $run/mono.log 2>&1 &
+[ ! -f $run/nginx.pid ] || { kill "$(cat $run/nginx.pid)" && sleep 1; } 2>/dev/null || true
+pkill -f fastcgi-mono-server4.exe && while pgrep -f fastcgi-mono-server4.exe >/dev/null; do sleep 1; done
 cat > $run/nginx.conf <<CONF
 pid $run/nginx.pid;
 error_log $run/nginx-error.log;
@@ -33,8 +32,12 @@ http {
   }
 }
 CONF
-sleep 1
 nginx -c $run/nginx.conf
-until (exec 3<>/dev/tcp/127.0.0.1/9000) 2>/dev/null; do sleep 1; done
+# the port may still be held by the last run's connections: start again until it listens
+until (exec 3<>/dev/tcp/127.0.0.1/9000) 2>/dev/null; do
+  pgrep -f fastcgi-mono-server4.exe >/dev/null ||
+    nohup fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 >> $run/mono.log 2>&1 &
+  sleep 2
+done
 echo "ObsaTo is at http://127.0.0.1:8080/"
 [ "${1:-}" != test ] || dotnet test tests

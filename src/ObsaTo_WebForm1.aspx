@@ -1,4 +1,4 @@
-<%@ Page Title="Trang chủ" Language="C#" MasterPageFile="~/ObsaTo_MainPage.Master" AutoEventWireup="true" CodeBehind="ObsaTo_WebForm1.aspx.cs" Inherits="ObsaTo.WebForm1" %>
+<%@ Page Title="Trang chủ" MasterPageFile="~/ObsaTo_MainPage.Master" CodeBehind="ObsaTo_WebForm1.aspx.cs" Inherits="ObsaTo.WebForm1" %>
 <%@ Register Src="~/usercontrol/LogoDoanhNghiep.ascx" TagPrefix="uc" TagName="LogoDoanhNghiep" %>
 <%@ Register Src="~/usercontrol/ObsaTo_SearchBar.ascx" TagPrefix="uc" TagName="SearchBar" %>
 <%@ Register Src="~/usercontrol/ObsaTo_body.ascx" TagPrefix="uc" TagName="body" %>

@@ -1,2 +1,2 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="LogoDoanhNghiep.ascx.cs" Inherits="ObsaTo.usercontrol.LogoDoanhNghiep" %>
+<%@ Control CodeBehind="LogoDoanhNghiep.ascx.cs" Inherits="ObsaTo.usercontrol.LogoDoanhNghiep" %>
 <h2>ObsaTo - Việc làm cho mọi người</h2>

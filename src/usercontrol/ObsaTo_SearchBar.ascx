@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ObsaTo_SearchBar.ascx.cs" Inherits="ObsaTo.usercontrol.SearchBar" %>
+<%@ Control CodeBehind="ObsaTo_SearchBar.ascx.cs" Inherits="ObsaTo.usercontrol.SearchBar" %>
 <asp:Label ID="Label1" runat="server" Text="Từ khóa" AssociatedControlID="txtSearchBar" />
 <asp:TextBox ID="txtSearchBar" runat="server" />
 <asp:Button ID="btnSearchBar" runat="server" Text="Tìm kiếm" OnClick="btnSearchBar_Click" />

@@ -1,3 +1,3 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ObsaTo_SimpleSearch.ascx.cs" Inherits="ObsaTo.usercontrol.SimpleSearch" %>
+<%@ Control CodeBehind="ObsaTo_SimpleSearch.ascx.cs" Inherits="ObsaTo.usercontrol.SimpleSearch" %>
 <%@ Register Src="ObsaTo_Search.ascx" TagPrefix="uc" TagName="Search" %>
 <uc:Search ID="Search1" runat="server" />

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ObsaTo_body.ascx.cs" Inherits="ObsaTo.usercontrol.body" %>
+<%@ Control CodeBehind="ObsaTo_body.ascx.cs" Inherits="ObsaTo.usercontrol.body" %>
 <%@ Register Src="ObsaTo_DangNhap.ascx" TagPrefix="uc" TagName="DangNhap" %>
 <%@ Register Src="UCThongTinUser.ascx" TagPrefix="uc" TagName="UCThongTinUser" %>
 <%@ Register Src="ObsaTo_SimpleSearch.ascx" TagPrefix="uc" TagName="SimpleSearch" %>
