@@ -12,7 +12,8 @@ db=src/App_Data/ObsaTo.db
 run=/tmp/obsato
 mkdir -p $run
 [ ! -f $run/nginx.pid ] || { kill "$(cat $run/nginx.pid)" && sleep 1; } 2>/dev/null || true
-pkill -f fastcgi-mono-server4.exe && while pgrep -f fastcgi-mono-server4.exe >/dev/null; do sleep 1; done
+pkill -9 -f fastcgi-mono-server4.exe || true
+while (exec 3<>/dev/tcp/127.0.0.1/9000) 2>/dev/null; do sleep 1; done
 cat > $run/nginx.conf <<CONF
 pid $run/nginx.pid;
 error_log $run/nginx-error.log;
