@@ -37,7 +37,7 @@ nginx -c $run/nginx.conf
 # the port may still be held by the last run's connections: start again until it listens
 until (exec 3<>/dev/tcp/127.0.0.1/9000) 2>/dev/null; do
   pgrep -f fastcgi-mono-server4.exe >/dev/null ||
-    nohup fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 >> $run/mono.log 2>&1 &
+    { nohup fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 >> $run/mono.log 2>&1 < /dev/null & }
   sleep 2
 done
 echo "ObsaTo is at http://127.0.0.1:8080/"
