@@ -18,13 +18,9 @@ namespace ObsaTo.usercontrol
         {
             if (Page.IsValid)
             {
-                ACCOUNT_DTO user = new ACCOUNT_DTO();
-                user.Ma_Account = ACCOUNT_BUS.PhatSinhMa();
-                user.Username = txtNameSignUp.Text;
-                user.Password = txtPassword.Text;
-                user.Ma_Loai_Accout = 1;
-                user.Active = 0;
-                ACCOUNT_BUS.InsertAccount(user);
+                // A job seeker's account: type 1, not yet active, as an employer's is.
+                ACCOUNT_BUS.InsertAccount(new ACCOUNT_DTO { Ma_Account = ACCOUNT_BUS.PhatSinhMa(), Username = txtNameSignUp.Text,
+                    Password = txtPassword.Text, Ma_Loai_Accout = 1, Active = 0 });
             }
         }
     }
