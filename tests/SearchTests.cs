@@ -17,6 +17,7 @@ namespace ObsaTo.Tests
             Assert.Contains("Nhân viên kinh doanh", page);
             Assert.Contains("Trưởng phòng kinh doanh", page);
             Assert.DoesNotContain("Lập trình viên", page);
+            Assert.DoesNotContain("kinh doanh", await visitor.Get("/KetQuaTimKiem.aspx?id=abc"));
         }
 
         [Fact]

@@ -21,9 +21,10 @@ namespace ObsaTo.usercontrol
                 // Reads the first value of the first parameter whatever its name, so its position
                 // matters.
                 String iNganhNghe = QueryParameter.GetValues(0)[0];
-                // int.Parse throws on a non-numeric or out-of-range value; e.g. "?id=7" queries
-                // industry 7.
-                int nganhnghe = int.Parse(iNganhNghe);
+                // A non-numeric or out-of-range value queries industry 0, which has no postings;
+                // e.g. "?id=7" queries industry 7.
+                int nganhnghe;
+                int.TryParse(iNganhNghe, out nganhnghe);
                 List<THONG_TIN_TUYEN_DUNG_DTO>  list= THONG_TIN_TUYEN_DUNG_BUS.SelectThongTinTuyenDungByNganhNghe(nganhnghe);
                 gvSearchResults.DataSource = list;
                 gvSearchResults.DataBind();
