@@ -16,6 +16,11 @@ namespace BUS
                 user.Ma_Account, user.Username, user.Password, user.Ma_Loai_Accout, user.Active) == 1;
         }
 
+        public static void DeleteAccount(int maAccount)
+        {
+            DataProvider.Execute("DELETE FROM ACCOUNT WHERE Ma_Account = @p0", maAccount);
+        }
+
         public static bool KiemTraDangNhap(string username, string password)
         {
             return DataProvider.Query("SELECT 1 FROM ACCOUNT WHERE Username = @p0 AND Password = @p1", username, password).Rows.Count > 0;

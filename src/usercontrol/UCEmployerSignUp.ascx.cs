@@ -70,8 +70,19 @@ namespace ObsaTo.usercontrol
                             ctty.Tennguoilienhe = txtName.Text;
                             ctty.Tugioithieu = txtIntroCorp.Text;
 
-                            b = CONG_TY_TUYEN_DUNG_BUS.InsertAccount(ctty);
-
+                            // Không để lại tài khoản không có công ty khi thêm công ty thất bại
+                            b = false;
+                            try
+                            {
+                                b = CONG_TY_TUYEN_DUNG_BUS.InsertAccount(ctty);
+                            }
+                            finally
+                            {
+                                if (!b)
+                                {
+                                    ACCOUNT_BUS.DeleteAccount(user.Ma_Account);
+                                }
+                            }
                         }
                     }
                 }
