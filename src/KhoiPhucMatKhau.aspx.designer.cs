@@ -2,6 +2,6 @@ namespace ObsaTo
 {
     public partial class KhoiPhucMatKhau
     {
-        protected global::ObsaTo.usercontrol.RecoveryPasssword RecoveryPassword;
+        protected global::ObsaTo.usercontrol.RecoveryPassword RecoveryPassword;
     }
 }

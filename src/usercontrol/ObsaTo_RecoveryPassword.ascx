@@ -1,4 +1,4 @@
-<%@ Control CodeBehind="ObsaTo_RecoveryPasssword.ascx.cs" Inherits="ObsaTo.usercontrol.RecoveryPasssword" %>
+<%@ Control CodeBehind="ObsaTo_RecoveryPassword.ascx.cs" Inherits="ObsaTo.usercontrol.RecoveryPassword" %>
 Email <asp:TextBox ID="tb_khoiphucpass" runat="server" />
 <asp:RequiredFieldValidator ID="rfv_khoiphucmatkhau" runat="server" ControlToValidate="tb_khoiphucpass" ErrorMessage="Chưa nhập email" />
 <asp:Button ID="Button1" runat="server" Text="Khôi phục mật khẩu" />

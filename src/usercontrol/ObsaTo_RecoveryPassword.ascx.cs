@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 
 namespace ObsaTo.usercontrol
 {
-    public partial class RecoveryPasssword : System.Web.UI.UserControl
+    public partial class RecoveryPassword : System.Web.UI.UserControl
     {
         /// <summary>
         /// Intentionally empty; the recovery field and its validator are declared in markup.

@@ -1,6 +1,6 @@
 namespace ObsaTo.usercontrol
 {
-    public partial class RecoveryPasssword
+    public partial class RecoveryPassword
     {
         protected global::System.Web.UI.WebControls.TextBox tb_khoiphucpass;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_khoiphucmatkhau;
