@@ -14,7 +14,7 @@ namespace ObsaTo.usercontrol
         protected global::System.Web.UI.WebControls.TextBox TextBox1;
         protected global::System.Web.UI.WebControls.Label Label4;
         protected global::System.Web.UI.WebControls.TextBox tb_diachicongty;
-        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_quymocongty;
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_diachicongty;
         protected global::System.Web.UI.WebControls.Label Label5;
         protected global::System.Web.UI.WebControls.DropDownList dropdown_quanhuyen;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rfv_quanhuyen;
