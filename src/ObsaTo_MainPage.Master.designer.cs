@@ -9,7 +9,7 @@ namespace ObsaTo
         protected global::System.Web.UI.WebControls.ObjectDataSource ThemeDataSource;
         protected global::System.Web.UI.WebControls.RadioButtonList strTheme;
         protected global::System.Web.UI.WebControls.SiteMapDataSource SiteMapDataSourceMenu;
-        protected global::System.Web.UI.WebControls.Menu menua;
+        protected global::System.Web.UI.WebControls.Menu menu;
         protected global::System.Web.UI.WebControls.ContentPlaceHolder Main;
     }
 }

@@ -10,8 +10,8 @@
             <asp:QueryStringParameter Name="tinh" QueryStringField="tinh" />
         </SelectParameters>
     </asp:SqlDataSource>
-    <asp:DetailsView ID="DetailsView12" runat="server" DataSourceID="SqlDataSource1ssssssss" />
-    <asp:SqlDataSource ID="SqlDataSource1ssssssss" runat="server" ConnectionString="<%$ ConnectionStrings:ObsaTo %>" ProviderName="<%$ ConnectionStrings:ObsaTo.ProviderName %>"
+    <asp:DetailsView ID="DetailsView12" runat="server" DataSourceID="db_chitiet" />
+    <asp:SqlDataSource ID="db_chitiet" runat="server" ConnectionString="<%$ ConnectionStrings:ObsaTo %>" ProviderName="<%$ ConnectionStrings:ObsaTo.ProviderName %>"
         SelectCommand="SELECT t.Tieu_De, c.Ten_Cong_Ty, n.Ten_Nganh_Nghe, p.Ten_Tinh, t.Muc_Luong, t.Ngay_Dang, c.Dia_Chi FROM THONG_TIN_TUYEN_DUNG t
             JOIN CONG_TY_TUYEN_DUNG c ON c.Ma_Cong_Ty = t.Ma_Cong_Ty JOIN NGANH_NGHE n ON n.Ma_Nganh_Nghe = t.Ma_Nganh_Nghe JOIN TINH_THANH_PHO p ON p.Ma_Tinh = t.Ma_Tinh WHERE t.Ma_Tin = @Ma_Tin">
         <SelectParameters>

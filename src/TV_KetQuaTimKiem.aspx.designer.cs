@@ -5,6 +5,6 @@ namespace ObsaTo
         protected global::System.Web.UI.WebControls.GridView GridView1;
         protected global::System.Web.UI.WebControls.SqlDataSource db_ketquatimkiem;
         protected global::System.Web.UI.WebControls.DetailsView DetailsView12;
-        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1ssssssss;
+        protected global::System.Web.UI.WebControls.SqlDataSource db_chitiet;
     }
 }

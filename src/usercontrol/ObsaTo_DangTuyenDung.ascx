@@ -17,7 +17,7 @@
 <asp:Label ID="Label16" runat="server" Text="•" /> <asp:RequiredFieldValidator ID="RequiredFieldValidator6" runat="server" ControlToValidate="lb_nganhnghe" ErrorMessage="Chưa chọn ngành nghề" /><br />
 <asp:Label ID="Label17" runat="server" Text="Số lượng cần tuyển" /> <asp:TextBox ID="TextBox1" runat="server" /><br />
 <asp:Label ID="Label18" runat="server" Text="Mô tả công việc" /> <asp:TextBox ID="tb_motacongviec" runat="server" TextMode="MultiLine" /><br />
-<asp:Label ID="Label19" runat="server" Text="Ngôn ngữ hồ sơ" /> <asp:DropDownList ID="ddropdoowwn_ngonngu" runat="server"><asp:ListItem Text="Tiếng Việt" /><asp:ListItem Text="Tiếng Anh" /></asp:DropDownList><br />
+<asp:Label ID="Label19" runat="server" Text="Ngôn ngữ hồ sơ" /> <asp:DropDownList ID="dropdown_ngonngu" runat="server"><asp:ListItem Text="Tiếng Việt" /><asp:ListItem Text="Tiếng Anh" /></asp:DropDownList><br />
 <asp:Label ID="Label20" runat="server" Text="Người liên hệ" /> <asp:TextBox ID="tb_tennguoilienhe" runat="server" /> <asp:RequiredFieldValidator ID="rvf_tennguoilienhe" runat="server" ControlToValidate="tb_tennguoilienhe" ErrorMessage="Chưa nhập người liên hệ" /><br />
 <asp:Label ID="Label21" runat="server" Text="Điện thoại liên hệ" /> <asp:TextBox ID="tb_sdtlienhe" runat="server" /><br />
 <asp:Label ID="Label22" runat="server" Text="Email liên hệ" /> <asp:TextBox ID="tb_diachiemail" runat="server" /> <asp:RequiredFieldValidator ID="rvf_diachiemail" runat="server" ControlToValidate="tb_diachiemail" ErrorMessage="Chưa nhập email liên hệ" /><br />

@@ -44,7 +44,7 @@ namespace ObsaTo.usercontrol
         protected global::System.Web.UI.WebControls.Label Label18;
         protected global::System.Web.UI.WebControls.TextBox tb_motacongviec;
         protected global::System.Web.UI.WebControls.Label Label19;
-        protected global::System.Web.UI.WebControls.DropDownList ddropdoowwn_ngonngu;
+        protected global::System.Web.UI.WebControls.DropDownList dropdown_ngonngu;
         protected global::System.Web.UI.WebControls.Label Label20;
         protected global::System.Web.UI.WebControls.TextBox tb_tennguoilienhe;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rvf_tennguoilienhe;

@@ -33,7 +33,7 @@ namespace ObsaTo.usercontrol
         protected global::System.Web.UI.WebControls.Label Label8;
         protected global::System.Web.UI.WebControls.Label lbDateBegin;
         protected global::System.Web.UI.WebControls.DropDownList ddlstMonthBegin;
-        protected global::System.Web.UI.WebControls.ObjectDataSource eee;
+        protected global::System.Web.UI.WebControls.ObjectDataSource objYearBegin;
         protected global::System.Web.UI.WebControls.DropDownList ddlstYearBegin;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvMonthBegin;
         protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvYearBegin;
